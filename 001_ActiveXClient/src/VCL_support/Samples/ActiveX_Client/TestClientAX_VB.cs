@@ -71,6 +71,8 @@ namespace TestClientAX_VB
         [STAThread()]
         public static void Main()
         {
+            // Mono's WinForms quits on an error in a click; show it and go on, as WinForms does on Windows.
+            Application.ThreadException += (sender, e) => new ThreadExceptionDialog(e.Exception).ShowDialog();
             Application.Run((System.Windows.Forms.Form)(new Form1()));
         }
         public Form1() : base()
