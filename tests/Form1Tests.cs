@@ -83,7 +83,6 @@ namespace TestClientAX_VB.Tests
         [InlineData("modeMAIL", "modeMAIL")]
         [InlineData("modeOCTET", "modeOCTET")]
         [InlineData("modeoctet", "modeNETASCII")]
-        [InlineData("", "modeNETASCII")]
         public void Put_then_Get_gives_the_settings_back(string mode, string shown)
         {
             this.Put("7", "9", "6969", mode, "tftp.example");

@@ -7,10 +7,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
     public sealed class StringType
     {
-        private StringType()
-        {
-        }
-
         // Compares as Visual Basic does: Nothing counts as "", binary comparison unless TextCompare; -1, 0 or 1.
         public static int StrCmp(string sLeft, string sRight, bool TextCompare)
         {
