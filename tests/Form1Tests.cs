@@ -156,6 +156,15 @@ namespace TestClientAX_VB.Tests
             Assert.Equal("3000", this.Find("TextBox6").Text);
             Assert.StartsWith("Progress - 100, Bytes transfered 3000", this.Log);
             Assert.Equal(3000, new FileInfo(this.local).Length);
+            // tsize goes out as 0 on a read and as the file's size on a write, not as the last value granted.
+            File.WriteAllBytes(Path.Combine(this.server.Folder, "larger"), Bytes(6000));
+            this.Transfer("Button4", "larger");
+            this.Click("Button6");
+            Assert.Equal("6000", this.Find("TextBox6").Text);
+            File.WriteAllBytes(this.local, Bytes(4000));
+            this.Transfer("Button5", "sent-sized");
+            this.Click("Button6");
+            Assert.Equal("4000", this.Find("TextBox6").Text);
         }
 
         [Fact]

@@ -109,13 +109,15 @@ namespace AxTFTPClientAXLib
             }
             MemoryStream received = new MemoryStream();
             string mode = this.Mode == TFTP_MODE.modeOCTET ? "octet" : this.Mode == TFTP_MODE.modeMAIL ? "mail" : "netascii";
+            long size = data == null ? 0 : data.Length, done = 0;
             StringBuilder request = new StringBuilder("\0" + (char)opcode + remoteFile + "\0" + mode + "\0");
             foreach (KeyValuePair<string, string> option in this.options)
             {
-                request.Append(option.Key + "\0" + option.Value + "\0");
+                // tsize asks 0 on a read and gives the size on a write (RFC 2349), whatever an earlier OACK left.
+                bool tsize = option.Key.Equals("tsize", StringComparison.OrdinalIgnoreCase);
+                request.Append(option.Key + "\0" + (tsize ? size.ToString() : option.Value) + "\0");
             }
             byte[] packet = Encoding.ASCII.GetBytes(request.ToString());
-            long size = data == null ? 0 : data.Length, done = 0;
             int blockSize = 512, block = 0, sent = 0;
             UdpClient udp = new UdpClient(AddressFamily.InterNetwork);
             this.OnConnect?.Invoke(this, EventArgs.Empty);
