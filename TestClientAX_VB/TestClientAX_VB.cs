@@ -73,7 +73,7 @@ namespace TestClientAX_VB
         {
             // Mono's WinForms quits on an error in a click; show it and go on, as WinForms does on Windows.
             Application.ThreadException += (sender, e) => new ThreadExceptionDialog(e.Exception).ShowDialog();
-            Application.Run((System.Windows.Forms.Form)(new Form1()));
+            Application.Run(new Form1());
         }
         public Form1() : base()
         {
@@ -85,7 +85,7 @@ namespace TestClientAX_VB
         {
             if (disposing)
             {
-                if (!(components == null))
+                if (components != null)
                 {
                     components.Dispose();
                 }
