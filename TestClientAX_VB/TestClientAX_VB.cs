@@ -106,7 +106,7 @@ namespace TestClientAX_VB
             set
             {
                 AxTFTPClientAXLib._DTFTPClientEvents_OnProgressEventHandler handler = new AxTFTPClientAXLib._DTFTPClientEvents_OnProgressEventHandler(this.AxTFTPClient1_OnProgress);
-                AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler handler1 = new AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler(this.AxTFTPClient1_OnTransferComplete1);
+                AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler handler1 = new AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler(this.AxTFTPClient1_OnTransferComplete);
                 System.EventHandler handler2 = new System.EventHandler(this.AxTFTPClient1_OnDisconnect);
                 System.EventHandler handler3 = new System.EventHandler(this.AxTFTPClient1_OnConnect);
                 System.EventHandler handler4 = new System.EventHandler(this.AxTFTPClient1_OnTransferStart);
@@ -1006,7 +1006,7 @@ namespace TestClientAX_VB
             this.TextBox6.Text = this.AxTFTPClient1.GetOption(this.TextBox7.Text);
         }
 
-        private void AxTFTPClient1_OnTransferComplete1(System.Object sender, AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEvent e)// TransferComplete
+        private void AxTFTPClient1_OnTransferComplete(System.Object sender, AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEvent e)// TransferComplete
         {
             this.TextBox8.AppendText("Transfer complete. BytesTransfered ");
             this.TextBox8.AppendText(e.bytesTransferred.ToString());
