@@ -105,27 +105,27 @@ namespace TestClientAX_VB
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                AxTFTPClientAXLib._DTFTPClientEvents_OnProgressEventHandler handler = new AxTFTPClientAXLib._DTFTPClientEvents_OnProgressEventHandler(this.AxTFTPClient1_OnProgress);
-                AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler handler1 = new AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler(this.AxTFTPClient1_OnTransferComplete);
-                System.EventHandler handler2 = new System.EventHandler(this.AxTFTPClient1_OnDisconnect);
-                System.EventHandler handler3 = new System.EventHandler(this.AxTFTPClient1_OnConnect);
-                System.EventHandler handler4 = new System.EventHandler(this.AxTFTPClient1_OnTransferStart);
+                AxTFTPClientAXLib._DTFTPClientEvents_OnProgressEventHandler progressHandler = new AxTFTPClientAXLib._DTFTPClientEvents_OnProgressEventHandler(this.AxTFTPClient1_OnProgress);
+                AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler transferCompleteHandler = new AxTFTPClientAXLib._DTFTPClientEvents_OnTransferCompleteEventHandler(this.AxTFTPClient1_OnTransferComplete);
+                System.EventHandler disconnectHandler = new System.EventHandler(this.AxTFTPClient1_OnDisconnect);
+                System.EventHandler connectHandler = new System.EventHandler(this.AxTFTPClient1_OnConnect);
+                System.EventHandler transferStartHandler = new System.EventHandler(this.AxTFTPClient1_OnTransferStart);
                 if (this._AxTFTPClient1 != null)
                 {
-                    this._AxTFTPClient1.OnProgress -= handler;
-                    this._AxTFTPClient1.OnTransferComplete -= handler1;
-                    this._AxTFTPClient1.OnDisconnect -= handler2;
-                    this._AxTFTPClient1.OnConnect -= handler3;
-                    this._AxTFTPClient1.OnTransferStart -= handler4;
+                    this._AxTFTPClient1.OnProgress -= progressHandler;
+                    this._AxTFTPClient1.OnTransferComplete -= transferCompleteHandler;
+                    this._AxTFTPClient1.OnDisconnect -= disconnectHandler;
+                    this._AxTFTPClient1.OnConnect -= connectHandler;
+                    this._AxTFTPClient1.OnTransferStart -= transferStartHandler;
                 }
                 this._AxTFTPClient1 = value;
                 if (this._AxTFTPClient1 != null)
                 {
-                    this._AxTFTPClient1.OnProgress += handler;
-                    this._AxTFTPClient1.OnTransferComplete += handler1;
-                    this._AxTFTPClient1.OnDisconnect += handler2;
-                    this._AxTFTPClient1.OnConnect += handler3;
-                    this._AxTFTPClient1.OnTransferStart += handler4;
+                    this._AxTFTPClient1.OnProgress += progressHandler;
+                    this._AxTFTPClient1.OnTransferComplete += transferCompleteHandler;
+                    this._AxTFTPClient1.OnDisconnect += disconnectHandler;
+                    this._AxTFTPClient1.OnConnect += connectHandler;
+                    this._AxTFTPClient1.OnTransferStart += transferStartHandler;
                 }
             }
         }
