@@ -5,7 +5,7 @@ namespace TFTPClientAXLib
     using System.Runtime.InteropServices;
 
     // The control's own interface; its IID is not in the type library's files, so this one is new.
-    [ComImport, Guid("1C313629-84FD-4058-919E-254C1D7C3F28"), TypeLibType((short) 4160)]
+    [ComImport, Guid("1C313629-84FD-4058-919E-254C1D7C3F28"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITFTPClient
     {
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -28,7 +28,7 @@ namespace TFTPClientAXLib
     {
     }
 
-    [ComVisible(false), TypeLibType((short) 16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DTFTPClientEvents_Event
     {
     }

@@ -4,7 +4,7 @@ namespace TFTPClientAXLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("TFTPClientAXLib._DTFTPClientEvents\x0\0"), Guid("37B9C42C-87EF-4F68-AE23-3BB7EF351247"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("TFTPClientAXLib._DTFTPClientEvents\0\0"), Guid("37B9C42C-87EF-4F68-AE23-3BB7EF351247"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class TFTPClientClass : ITFTPClient, TFTPClient, _DTFTPClientEvents_Event, IPersistStreamInit, IOleControl, IOleObject, IViewObjectEx, IOleInPlaceObject, ISupportErrorInfo, IConnectionPointContainer, IPersistStorage, ISpecifyPropertyPages, IQuickActivate, IDataObject, IProvideClassInfo2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
